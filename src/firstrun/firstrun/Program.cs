@@ -11,7 +11,7 @@ namespace firstrun
         static void Main(string[] args)
         {
             //-Create necessary directories
-            if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\MGNXYZ Desktop"))
+            if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\RALNOVIO Desktop"))
             {
                 Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\RALNOVIO Desktop");
             }
