@@ -17,14 +17,14 @@ namespace firstrun
             }
 
             // Store Variable
-            string mgnxpath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\RALNOVIO Desktop";
+            string datapath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\RALNOVIO Desktop";
             string location = Environment.CurrentDirectory;
-            StreamWriter sw = new StreamWriter(mgnxpath + @"\location");
+            StreamWriter sw = new StreamWriter(datapath + @"\location");
             sw.Write(location);
             sw.Close();
 
             // Set Run State
-            StreamWriter sw4 = new StreamWriter(mgnxpath + @"\runstate");
+            StreamWriter sw4 = new StreamWriter(datapath + @"\runstate");
             sw4.Write("False");
             sw4.Close();
 

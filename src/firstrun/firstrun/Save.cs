@@ -8,8 +8,8 @@ namespace mgn_settings
         public void SaveFullFile(string version, bool flag1, bool flag2, bool flag3, string text)
         {
             // Write full save state, one value a line
-            string mgnxpath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\RALNOVIO Desktop";
-            StreamWriter sw = new StreamWriter(mgnxpath + @"\settings");
+            string datapath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\RALNOVIO Desktop";
+            StreamWriter sw = new StreamWriter(datapath + @"\settings");
             sw.WriteLine(version);
             sw.WriteLine(flag1);
             sw.WriteLine(flag2);
